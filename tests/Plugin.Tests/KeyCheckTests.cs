@@ -1,3 +1,4 @@
+using System;
 using EVVABEX;
 using Xunit;
 using static Plugin.Tests.Session;
@@ -10,21 +11,15 @@ namespace Plugin.Tests
         private const string KeyNotFound = "Δεν βρέθηκε το κλειδί (Usb token)!  Error Code:3";
 
         [Fact]
-        public void AutocadKeyCheckReportsTheMissingKeyAndLeavesUSERI4()
+        public void KeyCheckInEitherHostReportsTheMissingKeyAndLeavesUSERI4()
         {
-            using var cad = AutocadSession();
-            cad["USERI4"] = 7;
-            cad.Run("zzRockey4NDsrchzz", Says(KeyNotFound));
-            Assert.Equal(7, cad["USERI4"]);
-        }
-
-        [Fact]
-        public void BricscadKeyCheckReportsTheMissingKeyAndLeavesUSERI4()
-        {
-            using var cad = BricscadSession();
-            cad["USERI4"] = 7;
-            cad.Run("zzRockey4NDsrchzz", Says(KeyNotFound));
-            Assert.Equal(7, cad["USERI4"]);
+            foreach (var start in new Func<Session>[] { AutocadSession, BricscadSession })
+            {
+                using var cad = start();
+                cad["USERI4"] = 7;
+                cad.Run("zzRockey4NDsrchzz", Says(KeyNotFound));
+                Assert.Equal(7, cad["USERI4"]);
+            }
         }
 
         [Fact]

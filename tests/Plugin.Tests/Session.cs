@@ -93,7 +93,7 @@ namespace Plugin.Tests
             {
                 timer.Dispose();
             }
-            Assert.Null(failure);
+            Assert.True(failure == null, failure);
             Assert.Empty(pending);
         }
 
