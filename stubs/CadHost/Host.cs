@@ -35,7 +35,7 @@ namespace CadHost
                 }
             }
 
-            foreach (var method in types.SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)))
+            foreach (var method in types.SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.Instance)))
             {
                 var name = bricscad
                     ? method.GetCustomAttribute<Teigha.Runtime.CommandMethodAttribute>()?.GlobalName
@@ -51,8 +51,7 @@ namespace CadHost
             if (!commands.TryGetValue(name, out var method))
                 return false;
 
-            object target = null;
-            if (!method.IsStatic && !commandObjects.TryGetValue(method.DeclaringType, out target))
+            if (!commandObjects.TryGetValue(method.DeclaringType, out var target))
             {
                 target = Activator.CreateInstance(method.DeclaringType);
                 commandObjects[method.DeclaringType] = target;
