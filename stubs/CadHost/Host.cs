@@ -65,6 +65,10 @@ namespace CadHost
             {
                 throw e.InnerException;
             }
+            finally
+            {
+                Application.DoEvents();
+            }
             return true;
         }
 
