@@ -719,12 +719,12 @@ namespace EVVABEX
         //aNN2pano_Click
         private void aNN2pano_Click(object sender, EventArgs e)
         {
-            zzShowEvvabexFile("A_2nd_annotation_line_NN2.dat", zzglobalOnActivate); //aNN2pano
+            zzShowEvvabexFile("A_1st_annotation_line_NN2.dat", zzglobalOnActivate); //aNN2pano
         }
         //aNN2kato_Click
         private void aNN2kato_Click(object sender, EventArgs e)
         {
-            zzShowEvvabexFile("A_1st_annotation_line_NN2.dat", zzglobalOnActivate); //aNN2kato
+            zzShowEvvabexFile("A_2nd_annotation_line_NN2.dat", zzglobalOnActivate); //aNN2kato
         }
         //bNN2pano_Click
         private void bNN2pano_Click(object sender, EventArgs e)

@@ -52,7 +52,7 @@ namespace Plugin.Tests
         [Fact]
         public void RestoresShowsEditsSavesOpensAndStoresTheChosenFiles()
         {
-            Install("ON-OFF_LAYER-2.dat", "z_CHECK3.dat");
+            Install("ON-OFF_LAYER-2.dat", "z_CHECK3.dat", "A_1st_annotation_line_NN2.dat", "B_1st_annotation_line_NN2.dat");
             var sdd2 = Path.Combine(install, "ON-OFF_LAYER-2.dat");
             var notepadSays = Path.Combine(work, "notepad.txt");
             var stdout = dup(1);
@@ -73,6 +73,9 @@ namespace Plugin.Tests
                     form =>
                     {
                         Assert.True(Checked(form, "SDD2") && Checked(form, "CEC4") && Checked(form, "ZYPBL2") && Checked(form, "SxedioB"));
+                        // The upper NN2 button of either drawing type opens its first line's file, as the upper NNB button does.
+                        Assert.Equal(new[] { "A", "B" }.Select(type => Path.Combine(install, type + "_1st_annotation_line_NN2.dat")),
+                            new[] { "aNN2pano", "bNN2pano" }.Select(name => { Click(name)(form); return Label(form); }));
                         Click("SDD2")(form);
                         Assert.Equal((sdd2, "Γραμμή 1\nΓραμμή 2"), (Label(form), Editor(form).Replace("\r", "")));
                         Find<TextBox>(form, "periexomeno").Text = "Νέες οδηγίες";
