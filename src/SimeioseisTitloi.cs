@@ -36,6 +36,7 @@ namespace EVVABEX
         private System.Windows.Forms.Button CommandButton1;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.TextBox yyttScaleFactorBox;
+        private bool firstActivation = true;
 
         public SimeioseisTitloi()
         {
@@ -45,6 +46,8 @@ namespace EVVABEX
             // exactly one subscription, so each handler fires once per event.
             this.Activated -= new EventHandler(this.SimeioseisTitloi_Activated);
             this.Activated += new EventHandler(this.SimeioseisTitloi_Activated);
+            // Hiding the form ends a showing, so the next one loads the stored values again.
+            this.VisibleChanged += (sender, e) => { if (!this.Visible) { firstActivation = true; } };
             this.FormClosing -= new FormClosingEventHandler(this.SimeioseisTitloi_FormClosing);
             this.FormClosing += new FormClosingEventHandler(this.SimeioseisTitloi_FormClosing);
             this.yyttScaleFactorBox.KeyPress -= new KeyPressEventHandler(this.yyttScaleFactorBox_KeyPress);
@@ -94,11 +97,16 @@ namespace EVVABEX
 
         /// <summary>
         /// Activated fires each time the form regains focus, not only on first show. The state is
-        /// reloaded from the user variables every time, so edits made in the dialog are overwritten
-        /// by the stored values.
+        /// loaded from the user variables on the first activation of each showing only, so coming
+        /// back from a message box or another window keeps the edits made in the dialog.
         /// </summary>
         private void SimeioseisTitloi_Activated(object sender, EventArgs e)
         {
+            if (!firstActivation)
+            {
+                return;
+            }
+            firstActivation = false;
             string yyss1 = CadSystemVariables.Get("USERS1").ToString();
             // Any USERS1 value other than the seven codes below, "Exit" included, leaves all
             // previews disabled and the radio buttons unchanged.
@@ -111,12 +119,8 @@ namespace EVVABEX
             if (yyss1 == "YW2") { MesseosPlatisTitlos.Checked = true; EnableTitle(MesseosPlatysExample); }
             if (yyss1 == "YW3") { MegalosPlatisTitlos.Checked = true; EnableTitle(MegalosPlatysExample); }
 
-            // The check box is only ever set here, never cleared. A later "NOMTEXT" keeps whatever
-            // state it already has.
-            if (CadSystemVariables.Get("USERS2").ToString() == "MTEXT")
-            {
-                checkBox1.Checked = true;
-            }
+            // Any other USERS2 value, "NOMTEXT" included, clears the check box.
+            checkBox1.Checked = CadSystemVariables.Get("USERS2").ToString() == "MTEXT";
             // Invariant culture makes the decimal separator '.', matching the key filter and the
             // parse in CommandButton1_Click.
             yyttScaleFactorBox.Text = Convert.ToString(CadSystemVariables.Get("USERR1"), System.Globalization.CultureInfo.InvariantCulture);
@@ -192,7 +196,7 @@ namespace EVVABEX
                     CadSystemVariables.Set("USERS2", typos);
                     CadSystemVariables.Set("USERR1", sf);
                     // Hide rather than Close keeps the form and its controls alive for reuse. The
-                    // next activation reloads them from the variables.
+                    // next showing reloads them from the variables.
                     this.Hide();
                 }
                 else

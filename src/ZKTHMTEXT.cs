@@ -7,6 +7,8 @@ namespace EVVABEX
 {
     public partial class ZKTHMTEXT : Form
     {
+        private bool firstActivation = true;
+
         public ZKTHMTEXT()
         {
             InitializeComponent();
@@ -14,6 +16,8 @@ namespace EVVABEX
             // leaves exactly one subscription, so each handler runs once per event.
             Activated -= ZKTHMTEXT_Activated;
             Activated += ZKTHMTEXT_Activated;
+            // Hiding the form ends a showing, so the next one loads the stored values again.
+            VisibleChanged += (sender, e) => { if (!Visible) { firstActivation = true; } };
             yyttScaleFactorBox.KeyPress -= yyttScaleFactorBox_KeyPress;
             yyttScaleFactorBox.KeyPress += yyttScaleFactorBox_KeyPress;
             HookClickHandlers(this);
@@ -54,11 +58,17 @@ namespace EVVABEX
         }
 
         /// <summary>
-        /// Activated fires every time the form regains focus. The scale box is then reset from
-        /// USERR1, which discards any unsaved edit.
+        /// Activated fires every time the form regains focus. The stored values are loaded on the
+        /// first activation of each showing only, so coming back from a message box or another
+        /// window keeps any unsaved edit.
         /// </summary>
         private void ZKTHMTEXT_Activated(object sender, EventArgs e)
         {
+            if (!firstActivation)
+            {
+                return;
+            }
+            firstActivation = false;
             string text = CadSystemVariables.Get("USERS1").ToString();
             // At most one value matches. An unknown value leaves the previous selection in place.
             if (text == "ZKTHMXKT")
@@ -199,7 +209,7 @@ namespace EVVABEX
                     CadSystemVariables.Set("USERS1", text);
                     CadSystemVariables.Set("USERR1", num);
                     // The form is hidden rather than closed, so the same instance can be shown
-                    // again, and Activated reloads its state.
+                    // again, and its next showing reloads its state.
                     Hide();
                 }
                 else

@@ -119,25 +119,37 @@ namespace Plugin.Tests
         }
 
         [Fact]
-        public void NotesDialogShowsTheStoredChoiceAndStoresTheNewOne()
+        public void NotesDialogShowsTheStoredChoiceKeepsEditsPastAMessageAndStoresTheNewOne()
         {
             using var cad = AutocadSession();
             cad["USERS1"] = "YT2";
             cad["USERS2"] = "MTEXT";
             cad["USERR1"] = 2.5;
-            cad.Run("zzVisYYT", form =>
-            {
-                Assert.True(Find<RadioButton>(form, "MeseosTitlosYpomnimatos").Checked);
-                var previews = form.Controls.OfType<TextBox>().Where(box => box.Name.EndsWith("Example") && box.Enabled);
-                Assert.Equal("MeseosTitlosExample", Assert.Single(previews).Name);
-                Assert.True(Find<CheckBox>(form, "checkBox1").Checked);
-                Assert.Equal("2.5", Find<TextBox>(form, "yyttScaleFactorBox").Text);
+            cad.Run("zzVisYYT",
+                form =>
+                {
+                    Assert.True(Find<RadioButton>(form, "MeseosTitlosYpomnimatos").Checked);
+                    var previews = form.Controls.OfType<TextBox>().Where(box => box.Name.EndsWith("Example") && box.Enabled);
+                    Assert.Equal("MeseosTitlosExample", Assert.Single(previews).Name);
+                    Assert.True(Find<CheckBox>(form, "checkBox1").Checked);
+                    Assert.Equal("2.5", Find<TextBox>(form, "yyttScaleFactorBox").Text);
 
-                Click("MegalosPlatisTitlos")(form);
-                Find<CheckBox>(form, "checkBox1").Checked = false;
-                Find<TextBox>(form, "yyttScaleFactorBox").Text = "1.5";
-                Click("CommandButton1")(form);
-            });
+                    Click("MegalosPlatisTitlos")(form);
+                    Find<CheckBox>(form, "checkBox1").Checked = false;
+                    Find<TextBox>(form, "yyttScaleFactorBox").Text = "0";
+                    Click("CommandButton1")(form);
+                },
+                Says(BadFactor),
+                form =>
+                {
+                    // The dialog active again, as when the user comes back to it from another window.
+                    typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
+                    Assert.True(Find<RadioButton>(form, "MegalosPlatisTitlos").Checked);
+                    Assert.False(Find<CheckBox>(form, "checkBox1").Checked);
+                    Assert.Equal("0", Find<TextBox>(form, "yyttScaleFactorBox").Text);
+                    Find<TextBox>(form, "yyttScaleFactorBox").Text = "1.5";
+                    Click("CommandButton1")(form);
+                });
             Assert.Equal(("YW3", "NOMTEXT", 1.5), (cad["USERS1"], cad["USERS2"], cad["USERR1"]));
         }
 
