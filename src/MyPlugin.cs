@@ -25,8 +25,8 @@ namespace EVVABEX
 		// Methods
 		public void WriteMessage(string msg)
 		{
-			// MdiActiveDocument is null when no drawing is open, so this call then throws.
-			Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor.WriteMessage(msg);
+			// MdiActiveDocument is null when no drawing is open; the message is then dropped.
+			Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument?.Editor.WriteMessage(msg);
 		}
 
 		public void SetSystemVariable(string name, object value)

@@ -10,8 +10,8 @@ namespace EVVABEX
     {
         public void WriteMessage(string msg)
         {
-            // Writes to whichever drawing is active at call time.
-            Gssoft.Gscad.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument.Editor.WriteMessage(msg);
+            // Writes to whichever drawing is active at call time; with none open the message is dropped.
+            Gssoft.Gscad.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument?.Editor.WriteMessage(msg);
         }
 
         public void SetSystemVariable(string name, object value)
