@@ -200,7 +200,7 @@ namespace EVVABEX
 
         private void zzShowEvvabexFile(string fileName, string zzActivatedzz)
         {
-            zzShowFileOnTextox(EvvabexFile(fileName), zzActivatedzz ?? "");
+            zzShowFileOnTextBox(EvvabexFile(fileName), zzActivatedzz ?? "");
         }
 
         private void FormEpexergasiaArxeion_Activated(object sender, EventArgs e)
@@ -250,7 +250,7 @@ namespace EVVABEX
             }
         }
 
-        public void zzShowFileOnTextox(string sFileName, string zzActivatedzz)
+        public void zzShowFileOnTextBox(string sFileName, string zzActivatedzz)
         {
             periexomeno.Text = "";
             LabelArxeio.Text = "... αναζήτηση αρχείου";
@@ -384,11 +384,9 @@ namespace EVVABEX
         // ΑΝΟΙΓΜΑ ΑΡΧΕΙΟΥ ΣΤΟ NOTEPAD ΓΙΑ ΕΠΕΞΕΡΓΑΣΙΑ
         private void OpenFileonTextbox_Click(object sender, EventArgs e)
         {
-            string openfilename;
-            openfilename = zzglobalFileNameToOpen;
-            if (!string.IsNullOrWhiteSpace(openfilename) && File.Exists(openfilename))
+            if (!string.IsNullOrWhiteSpace(zzglobalFileNameToOpen) && File.Exists(zzglobalFileNameToOpen))
             {
-                OpenFileInNotePad(openfilename);
+                OpenFileInNotePad(zzglobalFileNameToOpen);
             }
         } //ΤΕΛΟΣ ΑΝΟΙΓΜΑ ΑΡΧΕΙΟΥ
 
@@ -407,10 +405,9 @@ namespace EVVABEX
         private void zzEpxArxGetUserSTR(string sUserType, RadioButton radioButton1, RadioButton radioButton2, RadioButton radioButton3, RadioButton radioButton4, RadioButton radioButton5)
         {
             // Retrieve the system variable using the interface
-            var userValue = systemVariables.GetSystemVariable(sUserType);
             // Values outside "1" to "5" check nothing, so the button set as Checked in the
             // designer stays selected.
-            var userString = userValue.ToString();
+            var userString = systemVariables.GetSystemVariable(sUserType).ToString();
 
             switch (userString)
             {
@@ -435,11 +432,11 @@ namespace EVVABEX
         private void zzEpxArxGetUserINT(string sUserType, RadioButton radioButton1, RadioButton radioButton2, RadioButton radioButton3, RadioButton radioButton4, RadioButton radioButton5)
         {
             // Retrieve current System Variable using the interface
-            var sDutilityUserv = systemVariables.GetSystemVariable(sUserType).ToString();
+            var userString = systemVariables.GetSystemVariable(sUserType).ToString();
 
             // TryParse accepts both a boxed integer and its string form; anything unparsable
             // leaves the designer default in place.
-            if (int.TryParse(sDutilityUserv, out var userValue))
+            if (int.TryParse(userString, out var userValue))
             {
                 switch (userValue)
                 {
