@@ -264,7 +264,7 @@ namespace EVVABEX
 
                         // zzVisTitloiCodes
         [CommandMethod("zzVisTitloiCodes")]
-        public void ShowTitloiCodesiForm()
+        public void ShowTitloiCodesForm()
         {
             EnsureSystemVariables();
             CadSystemVariables.ShowModalDialog(new TitloiCodes());
@@ -282,7 +282,7 @@ namespace EVVABEX
 
                         // zzViszZKTHMAUTO
         [CommandMethod("zzViszZKTHMAUTO")]
-        public void ShowZKTHMAUTForm()
+        public void ShowZKTHMAUTOForm()
         {
             EnsureSystemVariables();
             CadSystemVariables.ShowModalDialog(new ZKTHMAUTO());

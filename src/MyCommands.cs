@@ -241,7 +241,7 @@ namespace EVVABEX
         }
         
         [CommandMethod("zzVisTitloiCodes", CommandFlags.Modal)]
-        public void ShowTitloiCodesiForm()
+        public void ShowTitloiCodesForm()
         {
             var form = new TitloiCodes();
             CadSystemVariables.ShowModalDialog(form);
@@ -255,7 +255,7 @@ namespace EVVABEX
         }   
         
         [CommandMethod("zzViszZKTHMAUTO", CommandFlags.Modal)]
-        public void ShowZKTHMAUTForm()
+        public void ShowZKTHMAUTOForm()
         {
             var form = new ZKTHMAUTO();
             CadSystemVariables.ShowModalDialog(form);
