@@ -107,17 +107,17 @@ namespace EVVABEX
                 return;
             }
             firstActivation = false;
-            string yyss1 = CadSystemVariables.Get("USERS1").ToString();
+            string epilogi = CadSystemVariables.Get("USERS1").ToString();
             // Any USERS1 value other than the seven codes below, "Exit" included, leaves all
             // previews disabled and the radio buttons unchanged.
             DisableAllTitles();
-            if (yyss1 == "YYS") { SimioseisYpomnimatos.Checked = true; EnableTitle(SimioseisExample); }
-            if (yyss1 == "YT1") { MikrosTitlosYpomnimatos.Checked = true; EnableTitle(MikrosTitlosExample); }
-            if (yyss1 == "YT2") { MeseosTitlosYpomnimatos.Checked = true; EnableTitle(MeseosTitlosExample); }
-            if (yyss1 == "YT3") { MegalosTitlosYpomnimatos.Checked = true; EnableTitle(MegalosTitlosExample); }
-            if (yyss1 == "YW1") { MikrosPlatisTitlos.Checked = true; EnableTitle(MikrosPlatysExample); }
-            if (yyss1 == "YW2") { MesseosPlatisTitlos.Checked = true; EnableTitle(MesseosPlatysExample); }
-            if (yyss1 == "YW3") { MegalosPlatisTitlos.Checked = true; EnableTitle(MegalosPlatysExample); }
+            if (epilogi == "YYS") { SimioseisYpomnimatos.Checked = true; EnableTitle(SimioseisExample); }
+            if (epilogi == "YT1") { MikrosTitlosYpomnimatos.Checked = true; EnableTitle(MikrosTitlosExample); }
+            if (epilogi == "YT2") { MeseosTitlosYpomnimatos.Checked = true; EnableTitle(MeseosTitlosExample); }
+            if (epilogi == "YT3") { MegalosTitlosYpomnimatos.Checked = true; EnableTitle(MegalosTitlosExample); }
+            if (epilogi == "YW1") { MikrosPlatisTitlos.Checked = true; EnableTitle(MikrosPlatysExample); }
+            if (epilogi == "YW2") { MesseosPlatisTitlos.Checked = true; EnableTitle(MesseosPlatysExample); }
+            if (epilogi == "YW3") { MegalosPlatisTitlos.Checked = true; EnableTitle(MegalosPlatysExample); }
 
             // Any other USERS2 value, "NOMTEXT" included, clears the check box.
             checkBox1.Checked = CadSystemVariables.Get("USERS2").ToString() == "MTEXT";
