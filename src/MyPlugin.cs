@@ -8,7 +8,7 @@ namespace EVVABEX
 	{
 		public void Initialize()
 		{
-			global::EVVABEX.CadSystemVariables.Current = new AutocadSystemVariables();
+			CadSystemVariables.Current = new AutocadSystemVariables();
 			// Without this provider, .NET Core and later expose only a few built-in encodings, so
 			// Encoding.GetEncoding calls for legacy code pages would throw. It must run before any
 			// code that requests those encodings.
